@@ -1,0 +1,17 @@
+namespace Webapi_Ex.Models
+{
+    public partial class Image_Project4
+    {
+        /// <summary>
+        /// Key of the image row.
+        /// </summary>
+        public int Id { get; set; }
+        /// <summary>
+        /// Key of the owning Project4.
+        /// </summary>
+        public int Project_ID { get; set; }
+        public string Image { get; set; }
+    
+        public virtual Project4 Project4 { get; set; }
+    }
+}
