@@ -1,0 +1,7 @@
+namespace Webapi_Ex.Models
+{
+    public class City
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Webapi_Ex.Models
+{
+    public class Mail_Leave
+    {
+        public int Id { get; set; }
+    }
+}

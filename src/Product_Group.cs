@@ -1,0 +1,7 @@
+namespace Webapi_Ex.Models
+{
+    public class Product_Group
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Webapi_Ex.MvcApplication" Language="C#" %>
