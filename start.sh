@@ -36,7 +36,7 @@ as_postgres() { runuser -u postgres -- psql -p "$db_port" -v ON_ERROR_STOP=1 -tA
     || as_postgres "CREATE ROLE \"$db_user\" LOGIN PASSWORD '$db_password'"
 [ -n "$(as_postgres "SELECT 1 FROM pg_database WHERE datname = '$db_name'")" ] \
     || as_postgres "CREATE DATABASE \"$db_name\" OWNER \"$db_user\""
-PGPASSWORD=$db_password psql -q -h "$db_host" -p "$db_port" -U "$db_user" -d "$db_name" \
+PGPASSWORD=$db_password PGOPTIONS="--client-min-messages=warning" psql -q -h "$db_host" -p "$db_port" -U "$db_user" -d "$db_name" \
     -v ON_ERROR_STOP=1 -f "$here/db/schema.sql"
 
 dotnet build "$web_root/Webapi_Ex.csproj" -nologo -v quiet
