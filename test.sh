@@ -21,20 +21,16 @@ for _ in $(seq 600); do
 done
 
 passed=0 failed=0
-check() {  # check NAME TEXT PATTERN: TEXT matches the Perl regex PATTERN (^ and $ at each line)
-    if grep -qzP -- "(?mi)$3" <<< "$2"; then
-        passed=$((passed + 1)); echo "ok   $1"
+report() {  # report STATUS NAME TEXT: counts the check; shows TEXT when STATUS is non-zero
+    if [ "$1" -eq 0 ]; then
+        passed=$((passed + 1)); echo "ok   $2"
     else
-        failed=$((failed + 1)); echo "FAIL $1"; echo "$2" | head -20 | sed 's/^/     /'
+        failed=$((failed + 1)); echo "FAIL $2"; echo "$3" | head -20 | sed 's/^/     /'
     fi
 }
-refute() {  # refute NAME TEXT PATTERN: TEXT does not match PATTERN
-    if grep -qzP -- "(?mi)$3" <<< "$2"; then
-        failed=$((failed + 1)); echo "FAIL $1"; echo "$2" | head -20 | sed 's/^/     /'
-    else
-        passed=$((passed + 1)); echo "ok   $1"
-    fi
-}
+# check NAME TEXT PATTERN: TEXT matches the Perl regex PATTERN (^ and $ at each line); refute: it does not
+check() { grep -qzP -- "(?mi)$3" <<< "$2"; report $? "$1" "$2"; }
+refute() { ! grep -qzP -- "(?mi)$3" <<< "$2"; report $? "$1" "$2"; }
 request() { curl -s -i "$@" | tr -d '\r'; }
 preflight() { request -X OPTIONS -H "Origin: http://client.test" -H "Access-Control-Request-Method: $1" "${@:2}" "$base/api/Parsi"; }
 
