@@ -31,11 +31,13 @@ if [ "$status" != online ]; then
     pg_ctlcluster "$version" "$name" start
     started_cluster="$version $name"
 fi
-as_postgres() { runuser -u postgres -- psql -p "$db_port" -v ON_ERROR_STOP=1 -tAc "$1"; }
-[ -n "$(as_postgres "SELECT 1 FROM pg_roles WHERE rolname = '$db_user'")" ] \
-    || as_postgres "CREATE ROLE \"$db_user\" LOGIN PASSWORD '$db_password'"
-[ -n "$(as_postgres "SELECT 1 FROM pg_database WHERE datname = '$db_name'")" ] \
-    || as_postgres "CREATE DATABASE \"$db_name\" OWNER \"$db_user\""
+runuser -u postgres -- psql -q -p "$db_port" -v ON_ERROR_STOP=1 \
+    -v user="$db_user" -v password="$db_password" -v db="$db_name" <<'SQL'
+SELECT format('CREATE ROLE %I LOGIN PASSWORD %L', :'user', :'password')
+    WHERE NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = :'user') \gexec
+SELECT format('CREATE DATABASE %I OWNER %I', :'db', :'user')
+    WHERE NOT EXISTS (SELECT 1 FROM pg_database WHERE datname = :'db') \gexec
+SQL
 PGPASSWORD=$db_password PGOPTIONS="--client-min-messages=warning" psql -q -h "$db_host" -p "$db_port" -U "$db_user" -d "$db_name" \
     -v ON_ERROR_STOP=1 -f "$here/db/schema.sql"
 

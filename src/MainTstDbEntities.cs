@@ -52,9 +52,6 @@ namespace Webapi_Ex.Models
         public virtual DbSet<ListItem> ListItems { get; set; }
         public virtual DbSet<Mail_Common> Mail_Common { get; set; }
         public virtual DbSet<Mail_Common_Sign> Mail_Common_Sign { get; set; }
-        /// <summary>
-        /// Mail_Leave and several other entity types used here are not declared in these files.
-        /// </summary>
         public virtual DbSet<Mail_Leave> Mail_Leave { get; set; }
         public virtual DbSet<Mail_Mission> Mail_Mission { get; set; }
         public virtual DbSet<Message> Messages { get; set; }
